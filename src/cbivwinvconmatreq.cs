@@ -1932,7 +1932,7 @@ namespace cbivwinv_
 				// key yields null. Either case throws here, the empty catch absorbs it, and no
 				// message is recorded.
 				ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-				IMessage IMsg = (IMessage)ISManager.GetMessageObject();
+				IMessage IMsg = ISManager.GetMessageObject();
 				// The method label goes in as the location, and sErrNumber is the ILBO code chosen
 				// by the caller. The last argument is a fixed value shared by every message this
 				// class adds.
