@@ -1129,8 +1129,6 @@ namespace cbivwinv_
             }
             catch (Exception ex)
             {
-
-                string sErrMessage = ex.Message;
                 FillMessageObject("cbivwinvconlabreq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 // This hook reports failure by returning false instead of rethrowing, unlike the
                 // non-task hooks, so a caller sees a false result with the message already stored
@@ -1150,8 +1148,6 @@ namespace cbivwinv_
             }
             catch (Exception ex)
             {
-
-                string sErrMessage = ex.Message;
                 FillMessageObject("cbivwinvconlabreq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
@@ -1168,8 +1164,6 @@ namespace cbivwinv_
             }
             catch (Exception ex)
             {
-
-                string sErrMessage = ex.Message;
                 FillMessageObject("cbivwinvconlabreq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
@@ -1186,8 +1180,6 @@ namespace cbivwinv_
             }
             catch (Exception ex)
             {
-
-                string sErrMessage = ex.Message;
                 FillMessageObject("cbivwinvconlabreq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
@@ -1204,8 +1196,6 @@ namespace cbivwinv_
             }
             catch (Exception ex)
             {
-
-                string sErrMessage = ex.Message;
                 FillMessageObject("cbivwinvconlabreq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
@@ -1222,8 +1212,6 @@ namespace cbivwinv_
             }
             catch (Exception ex)
             {
-
-                string sErrMessage = ex.Message;
                 FillMessageObject("cbivwinvconlabreq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
@@ -1240,8 +1228,6 @@ namespace cbivwinv_
             }
             catch (Exception ex)
             {
-
-                string sErrMessage = ex.Message;
                 FillMessageObject("cbivwinvconlabreq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
@@ -1258,8 +1244,6 @@ namespace cbivwinv_
             }
             catch (Exception ex)
             {
-
-                string sErrMessage = ex.Message;
                 FillMessageObject("cbivwinvconlabreq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
@@ -1277,8 +1261,6 @@ namespace cbivwinv_
             }
             catch (Exception ex)
             {
-
-                string sErrMessage = ex.Message;
                 FillMessageObject("cbivwinvconlabreq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
@@ -1295,8 +1277,6 @@ namespace cbivwinv_
             }
             catch (Exception ex)
             {
-
-                string sErrMessage = ex.Message;
                 FillMessageObject("cbivwinvconlabreq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
@@ -1315,8 +1295,6 @@ namespace cbivwinv_
             }
             catch (Exception ex1)
             {
-
-                string sErrMessage = ex1.Message;
                 FillMessageObject("cbivwinvconlabreq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
                 return false;
             }
@@ -1333,8 +1311,6 @@ namespace cbivwinv_
             }
             catch (Exception ex1)
             {
-
-                string sErrMessage = ex1.Message;
                 FillMessageObject("cbivwinvconlabreq : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
                 return false;
             }
