@@ -258,9 +258,8 @@ namespace cbivwinv_
 			{
 				// The object is joined into the text by plain string concatenation, so a null
 				// value shows as nothing and any other value shows its ToString() result.
-				string sErrorMsg = "ep_ui_prf : SetContextValue(sContextName = \"" + sContextName +
-                    "\", sContextValue = " + sContextValue + ")";
-				FillMessageObject(sErrorMsg,"ILBO0015",exx.Message);
+				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName +
+                    "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
 				throw new Exception( exx.Message, exx);
 			}
 		}
@@ -1588,9 +1587,8 @@ namespace cbivwinv_
             }
             catch (Exception exx)
             {
-                string sErrorMsg = "cbivwinvtcdmod : SetContextValue(sContextName = \"" + sContextName +
-                    "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(sErrorMsg, "ILBO0015", exx.Message);
+                FillMessageObject("cbivwinvtcdmod : SetContextValue(sContextName = \"" + sContextName +
+                    "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1601,9 +1599,8 @@ namespace cbivwinv_
             }
             catch (Exception exx)
             {
-                string sErrorMsg = "cbivwinvtcdmod : SetContextValue(sContextName = \"" + sContextName +
-                    "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(sErrorMsg, "ILBO0015", exx.Message);
+                FillMessageObject("cbivwinvtcdmod : SetContextValue(sContextName = \"" + sContextName +
+                    "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1615,9 +1612,8 @@ namespace cbivwinv_
             }
             catch (Exception exx)
             {
-                string sErrorMsg = "cbivwinvtcdmod : SetContextValue(sContextName = \"" + sContextName +
-                    "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(sErrorMsg, "ILBO0015", exx.Message);
+                FillMessageObject("cbivwinvtcdmod : SetContextValue(sContextName = \"" + sContextName +
+                    "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1628,9 +1624,8 @@ namespace cbivwinv_
             }
             catch (Exception exx)
             {
-                string sErrorMsg = "cbivwinvtcdmod : SetContextValue(sContextName = \"" + sContextName +
-                    "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(sErrorMsg, "ILBO0015", exx.Message);
+                FillMessageObject("cbivwinvtcdmod : SetContextValue(sContextName = \"" + sContextName +
+                    "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1641,9 +1636,8 @@ namespace cbivwinv_
             }
             catch (Exception exx)
             {
-                string sErrorMsg = "cbivwinvtcdmod : SetContextValue(sContextName = \"" + sContextName +
-                    "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(sErrorMsg, "ILBO0015", exx.Message);
+                FillMessageObject("cbivwinvtcdmod : SetContextValue(sContextName = \"" + sContextName +
+                    "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1654,9 +1648,8 @@ namespace cbivwinv_
             }
             catch (Exception exx)
             {
-                string sErrorMsg = "cbivwinvtcdmod : SetContextValue(sContextName = \"" + sContextName +
-                    "\", sContextValue = " + sContextValue + ")";
-                FillMessageObject(sErrorMsg, "ILBO0015", exx.Message);
+                FillMessageObject("cbivwinvtcdmod : SetContextValue(sContextName = \"" + sContextName +
+                    "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
