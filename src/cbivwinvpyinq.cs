@@ -1095,7 +1095,7 @@ namespace cbivwinv_
             }
         }
         /*********************************************************************************/
-        /* SetDataItemn_ErrHdlr: This method is executed in the ErrorHandler of          */
+        /* SetDataItem_ErrHdlr: This method is executed in the ErrorHandler of           */
         /*                     the method SetDataItem                                    */
         /*********************************************************************************/
         public void SetDataItem_ErrHdlr(
